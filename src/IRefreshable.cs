@@ -1,0 +1,6 @@
+/// <summary>
+/// Contract for objects that can be told to refresh themselves.
+/// </summary>
+interface IRefreshable {
+    void Refresh();
+}
