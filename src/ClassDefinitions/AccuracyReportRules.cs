@@ -1,0 +1,12 @@
+namespace ClassDefinitions
+{
+    public class AccuracyReportRules
+    {
+        public enum WhenToSendReportEnum
+        {
+            Daily,
+            Weekly,
+            Never
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace ClassDefinitions
+{
+    public class BenchmarkTestClass
+    {
+        public enum AccuracyResultEnum
+        {
+            Good,
+            Questionable,
+            NotPerformed,
+            Failed
+        }
+    }
+}

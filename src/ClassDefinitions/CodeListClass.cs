@@ -1,0 +1,11 @@
+namespace ClassDefinitions
+{
+    public class CodeListClass
+    {
+        public enum TypeOfDocumentation
+        {
+            OffsetLine,
+            SingleCoordinate
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ClassDefinitions
+{
+    public enum CompanyType
+    {
+        Dealer,
+        ExternalProduct,
+        Contracter
+    }
+}

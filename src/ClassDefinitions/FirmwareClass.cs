@@ -1,0 +1,9 @@
+namespace ClassDefinitions
+{
+    public class FirmwareClass
+    {
+        public enum ImportanceEnum
+        {
+        }
+    }
+}

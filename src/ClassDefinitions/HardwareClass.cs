@@ -1,0 +1,12 @@
+namespace ClassDefinitions
+{
+    public class HardwareClass
+    {
+        public enum StatusEnum
+        {
+            Working,
+            UnderRepair,
+            Replaced
+        }
+    }
+}

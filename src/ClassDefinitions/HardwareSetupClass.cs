@@ -1,0 +1,13 @@
+namespace ClassDefinitions
+{
+    public class HardwareSetupClass
+    {
+        public enum HardwareSetupTypeEnum
+        {
+            RoverUnit,
+            RadioUnit,
+            CellularModem,
+            Computer
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ClassDefinitions
+{
+    public class PositionSystemClass
+    {
+        public enum TypeOfPositionSystemEnum
+        {
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace ClassDefinitions
+{
+    public class SiteClass
+    {
+        public enum HowOftenToCheckBenchmarksEnum
+        {
+            Daily,
+            Weekly,
+            Never
+        }
+
+        public enum HowOftenToAutoSyncDocumentationEnum
+        {
+            Daily,
+            Weekly,
+            Never
+        }
+
+        public enum DocumentationFormatToExportEnum
+        {
+            Json,
+            Pdf
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ClassDefinitions
+{
+    public enum SiteStatus
+    {
+        Active,
+        onHold,
+        Finished
+    }
+}

@@ -1,0 +1,8 @@
+namespace ClassDefinitions
+{
+    public enum TypeOfMessage
+    {
+        Others,
+        PositionSystem
+    }
+}

@@ -1,0 +1,12 @@
+namespace ClassDefinitions
+{
+    public enum UserType
+    {
+        Developer,
+        Seller,
+        Installer,
+        Surveyor,
+        System,
+        MachineDriver
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZalriVia.GnssPositioning
+{
+    public enum GnssRoverComponentId
+    {
+    }
+}
