@@ -22,7 +22,7 @@ namespace BridaRaExample
 
             string length = "12.5 " + LanguageMethods.GetShortForLengthMeasuringUnit();
             Console.WriteLine("  Length written: " + length);
-            Console.WriteLine("  Length read back: " + LanguageMethods.RemoveShortForLength(length).Trim());
+            Console.WriteLine("  Length read back: \"" + LanguageMethods.RemoveShortForLength(length) + "\"");
         }
     }
 }
