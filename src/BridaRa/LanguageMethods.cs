@@ -63,7 +63,7 @@ namespace BridaRa
                 catch { }
             }
 
-            return (cultures.ToArray());
+            return cultures.ToArray();
         }
 
         public static CultureInfo[] GetCulturesToDisplay()
@@ -197,8 +197,7 @@ namespace BridaRa
         {
             // An unknown or malformed culture name throws CultureNotFoundException. The name is
             // written in that culture's own language, for example "norsk bokmål" for nb-NO.
-            CultureInfo cultureInfo = new CultureInfo(cultureName); 
-            return cultureInfo.NativeName;
+            return new CultureInfo(cultureName).NativeName;
         }
 
         public static string GetString(ZalriVia.GnssPositioning.GnssRoverComponentId hardwareModelEnum)
