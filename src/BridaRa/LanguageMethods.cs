@@ -235,13 +235,13 @@ namespace BridaRa
         /// This is meant to turn text produced with GetShortForLengthMeasuringUnit back into a bare
         /// number.
         /// </summary>
-        public static string RemoveShortForLength(string p)
+        public static string RemoveShortForLength(string lengthText)
         {
             // Every occurrence of the unit suffix is removed, not only a trailing one. For
             // example, with the suffix "m", "12.5 m" becomes "12.5 ". The result depends on the
             // current language's suffix, so text made in another language may keep its suffix. A
-            // null p throws.
-            return p.Replace(GetShortForLengthMeasuringUnit(), string.Empty); 
+            // null lengthText throws.
+            return lengthText.Replace(GetShortForLengthMeasuringUnit(), string.Empty); 
         }
 
         public static string GetString(BenchmarkTestClass.AccuracyResultEnum accuracyResultEnum)
